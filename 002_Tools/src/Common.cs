@@ -1,0 +1,63 @@
+namespace Tools
+{
+	/// <summary>
+	/// Common 的摘要说明。
+	/// </summary>
+	public static partial class Common
+	{
+		/// <summary>
+		/// Only this overload defaults to UTF-8; the other overloads without a charset decode as
+		/// gb2312.
+		/// </summary>
+		public static string Byte2string(byte[] byteUTF8,int nIndex,int nLength)
+		{
+			return Byte2string(byteUTF8,"UTF-8",nIndex,nLength);
+		}
+
+		public static string Byte2string(byte[] byteUTF8,string strCharset,int nIndex)
+		{
+			// Decodes from nIndex to the end: for a 10-byte array and nIndex 2 the length is 8. A
+			// null array throws here, before the call.
+			return Byte2string(byteUTF8,strCharset,nIndex,byteUTF8.Length-nIndex);
+		}
+/// <summary>
+/// 转换数据
+/// </summary>
+		public static string Byte2string(byte[] byteUTF8,int nIndex)
+		{
+            return Byte2string(byteUTF8, "gb2312", nIndex);
+		}
+		
+        /// <summary>
+        /// 获得部分数组
+        /// </summary>
+		public static string Byte2string(byte[] byteUTF8,string strCharset)
+		{
+			return Byte2string(byteUTF8,strCharset,0);
+		}
+        /// <summary>
+        /// 获得部分数组
+        /// </summary>
+		public static string Byte2string(byte[] byteUTF8)
+		{
+			return Byte2string(byteUTF8,"gb2312");
+		}
+        /// <summary>
+        /// 服务器端的数据还原
+        /// </summary>
+		public static int AmfBytes2int(byte[] byteBuffer)
+		{
+			return AmfBytes2int(byteBuffer,0);
+		}
+        /// <summary>
+        /// 从包中读取数组 
+        /// </summary>
+		public static int AmfBytes2AmfStringInt(byte[] byteBuffer)
+		{
+			// Reads from index 1, skipping the buffer's first byte.
+			return AmfBytes2int(byteBuffer,1);
+		}
+
+	
+	}
+}
