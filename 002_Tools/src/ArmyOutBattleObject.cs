@@ -162,7 +162,7 @@ namespace Tools
 		/// <summary>
 		/// 出击的武将编号
 		/// </summary>
-		private ArrayList m_alAtkHeroIdList;
+		private ArrayList m_alAtkHeroIdList = new ArrayList();
 
 		/// <summary>
 		/// 出击的武将编号

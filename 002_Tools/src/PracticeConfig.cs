@@ -10,7 +10,7 @@ namespace Tools
 		/// <summary>
 		/// 武将队列
 		/// </summary>
-		private ArrayList m_alHeroIdList;
+		private ArrayList m_alHeroIdList = new ArrayList();
 
 		/// <summary>
 		/// 武将队列

@@ -109,7 +109,7 @@ namespace Logic7Xiong
         /// Both lists have getters only. Elements are object and need casting, and callers can
         /// change the contents through the reference.
         /// </summary>
-        private System.Collections.ArrayList _AlConsumeLimit;
+        private System.Collections.ArrayList _AlConsumeLimit = new System.Collections.ArrayList();
         /// <summary>
         /// 消费限制
         /// </summary>
@@ -117,7 +117,7 @@ namespace Logic7Xiong
         {
             get { return _AlConsumeLimit; }
         }
-        private System.Collections.ArrayList _AlBuildLimit;
+        private System.Collections.ArrayList _AlBuildLimit = new System.Collections.ArrayList();
         /// <summary>
         /// 建筑限制
         /// </summary>

@@ -10,7 +10,7 @@ namespace Logic7Xiong
 		private string name;
 		private string type;
 		private int status;
-		private ArrayList buildings;
+		private ArrayList buildings = new ArrayList();
 
 		public long Id
 		{

@@ -322,5 +322,12 @@ namespace Logic7Xiong
             Xiong7Process.Startup();
             InitializeLists();
         }
+
+        private static void InitializeLists()
+        {
+            _alBuildings = new ArrayList();
+            _alCastles = new ArrayList();
+            _alBuildingQueue = new ArrayList();
+        }
     }
 }

@@ -26,7 +26,7 @@ namespace Logic7Xiong
         {
             get { return _cChicken; }
         }
-        private System.Collections.ArrayList _alArea;
+        private System.Collections.ArrayList _alArea = new System.Collections.ArrayList();
         /// <summary>
         /// 农场地块
         /// </summary>

@@ -40,12 +40,12 @@ namespace Logic7Xiong
 		/// The three lists have no setters. They can only be changed through the returned
 		/// references.
 		/// </summary>
-		private List<GuildTeam> alTeam;
-		private List<GuessAward> alGuessAward;
+		private List<GuildTeam> alTeam = new List<GuildTeam>();
+		private List<GuessAward> alGuessAward = new List<GuessAward>();
 		/// <summary>
 		/// Holds names as strings. The count of four is not enforced by this class.
 		/// </summary>
-		private List<string> alLastSessionFirst4;                                // 上届前 4 名
+		private List<string> alLastSessionFirst4 = new List<string>();                                // 上届前 4 名
 
 		public bool IsApply
 		{

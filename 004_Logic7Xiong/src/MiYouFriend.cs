@@ -9,7 +9,7 @@ namespace Logic7Xiong
 		private string name;
 		private int helpStatus;
 		private int rewardStatus;
-		private ArrayList alReward;
+		private ArrayList alReward = new ArrayList();
 
 
 		public int Id

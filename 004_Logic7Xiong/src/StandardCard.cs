@@ -49,7 +49,7 @@ namespace Logic7Xiong
         /// Both lists have getters only and return object elements. Callers cast them and can
         /// change the contents through the reference.
         /// </summary>
-        private ArrayList _entIdList;
+        private ArrayList _entIdList = new ArrayList();
         /// <summary>
         /// 卡片ID队列
         /// </summary>
@@ -57,7 +57,7 @@ namespace Logic7Xiong
         {
             get { return _entIdList; }
         }
-        private ArrayList _cardAwardList;
+        private ArrayList _cardAwardList = new ArrayList();
         /// <summary>
         /// 奖励队列
         /// </summary>

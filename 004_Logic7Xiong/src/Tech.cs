@@ -80,7 +80,7 @@ namespace Logic7Xiong
         /// their contents through the returned reference. Elements come back as object and must be
         /// cast by the reader.
         /// </summary>
-        private System.Collections.ArrayList _alConsumeLimit;
+        private System.Collections.ArrayList _alConsumeLimit = new System.Collections.ArrayList();
         /// <summary>
         /// 消费限制列表
         /// </summary>
@@ -88,7 +88,7 @@ namespace Logic7Xiong
         {
             get { return _alConsumeLimit; }
         }
-        private System.Collections.ArrayList _alBuildLimit;
+        private System.Collections.ArrayList _alBuildLimit = new System.Collections.ArrayList();
         /// <summary>
         /// 建筑限制列表
         /// </summary>

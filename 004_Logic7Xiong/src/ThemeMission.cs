@@ -12,7 +12,7 @@ namespace Logic7Xiong
 		/// values are kept.
 		/// </summary>
 		private double remainSeconds;
-		private ArrayList alHave;
+		private ArrayList alHave = new ArrayList();
 
 		public int ThemeId
 		{

@@ -171,7 +171,7 @@ namespace Logic7Xiong
         /// Getter only, with object elements. Callers cast them and can change the list through the
         /// reference.
         /// </summary>
-        private ArrayList _alPropertyList;
+        private ArrayList _alPropertyList = new ArrayList();
         /// <summary>
         /// 属性列表
         /// </summary>

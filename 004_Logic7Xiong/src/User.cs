@@ -4349,6 +4349,66 @@ namespace Logic7Xiong
             // completed.
             old_acctor_mc();
         }
+
+        /// <summary>
+        /// 静态初始化的其余部分:创建各列表
+        /// </summary>
+        private static void old_acctor_mc()
+        {
+            _alBabelWujiangIdList = new ArrayList();
+            _alBiRoomList = new ArrayList();
+            _alCountry = new ArrayList();
+            _alWuJiang = new ArrayList();
+            _alArmy = new ArrayList();
+            _alArmySeed = new ArrayList();
+            _alLucky = new ArrayList();
+            _alTreasury = new ArrayList();
+            _alLuckyEvent = new ArrayList();
+            _alTech = new ArrayList();
+            _alFriends = new ArrayList();
+            _alEnemies = new ArrayList();
+            _alBoxes = new ArrayList();
+            _alTradeCastle = new ArrayList();
+            _alGuildTradeCastle = new ArrayList();
+            _alDailyMission = new ArrayList();
+            _alDefence = new ArrayList();
+            _alHonorAwardList = new ArrayList();
+            _alLeagueInfo = new ArrayList();
+            _alLeagueWujiangIdList = new ArrayList();
+            _alHeroBattle = new ArrayList();
+            _alStrategies = new ArrayList();
+            _alHonorMission = new ArrayList();
+            _alNpcCastle = new ArrayList();
+            _alBattleUser = new ArrayList();
+            _alHospitalWujiang = new ArrayList();
+            _alChouHengItem = new ArrayList();
+            _alHotelWujiang = new ArrayList();
+            _alArmyOutList = new ArrayList();
+            _alHuiWuTargetUserList = new ArrayList();
+            _alInfoFriendList = new ArrayList();
+            _alGuildMilitaryMessageList = new ArrayList();
+            _alUseBufferList = new ArrayList();
+            _alCardList = new ArrayList();
+            _alStandardCardList = new ArrayList();
+            _alCardFriendList = new ArrayList();
+            _alCardGuildFriendList = new ArrayList();
+            _alTowerHeroList = new ArrayList();
+            _alTowerArmyList = new ArrayList();
+            _alProvinceAwardList = new ArrayList();
+            _alActionMissionList = new ArrayList();
+            _alCommonMissionList = new ArrayList();
+            _alGuildMissionList = new ArrayList();
+            _alShopTreasuryList = new ArrayList();
+            _alMiYouFriendList = new ArrayList();
+            _alTodoBuildingList = new ArrayList();
+            _alMailList = new ArrayList();
+            _alShareItemList = new ArrayList();
+            _alXiongNuList = new ArrayList();
+            _alLeagueUserList = new ArrayList();
+            _alTodayDonateRank = new ArrayList();
+            _alHistoryDonateRank = new ArrayList();
+            _alExchangeList = new ArrayList();
+        }
         #endregion
     }
 }

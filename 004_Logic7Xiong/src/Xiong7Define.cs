@@ -12,6 +12,13 @@ namespace Logic7Xiong
             Xiong7Process.Startup();
             old_acctor_mc();
         }
+
+        /// <summary>
+        /// 静态初始化的其余部分:各常量都由初始化器给出,这里没有剩下的
+        /// </summary>
+        private static void old_acctor_mc()
+        {
+        }
         #region 规则
 
         #region 配置文件名
