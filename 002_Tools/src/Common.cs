@@ -14,6 +14,14 @@ namespace Tools
 			return Byte2string(byteUTF8,"UTF-8",nIndex,nLength);
 		}
 
+		/// <summary>
+		/// 按字符集解码数组中从nIndex开始的nLength个字节
+		/// </summary>
+		public static string Byte2string(byte[] byteUTF8,string strCharset,int nIndex,int nLength)
+		{
+			return System.Text.Encoding.GetEncoding(strCharset).GetString(byteUTF8,nIndex,nLength);
+		}
+
 		public static string Byte2string(byte[] byteUTF8,string strCharset,int nIndex)
 		{
 			// Decodes from nIndex to the end: for a 10-byte array and nIndex 2 the length is 8. A
@@ -48,6 +56,23 @@ namespace Tools
 		public static int AmfBytes2int(byte[] byteBuffer)
 		{
 			return AmfBytes2int(byteBuffer,0);
+		}
+        /// <summary>
+        /// 读取从nIndex开始的AMF3变长整数(U29):前三个字节各取低7位,最高位表示后面还有字节;第四个字节取全部8位
+        /// </summary>
+		public static int AmfBytes2int(byte[] byteBuffer,int nIndex)
+		{
+			int nValue = 0;
+			for (int i = 0; i < 3; i++)
+			{
+				byte b = byteBuffer[nIndex + i];
+				nValue = (nValue << 7) | (b & 0x7f);
+				if ((b & 0x80) == 0)
+				{
+					return nValue;
+				}
+			}
+			return (nValue << 8) | byteBuffer[nIndex + 3];
 		}
         /// <summary>
         /// 从包中读取数组 
