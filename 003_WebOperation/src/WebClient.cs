@@ -137,5 +137,58 @@ namespace WebOperation
             // Passes an empty string as the first argument and keeps the caller's encoding name.
             Connect("", encodeStr);
         }
+
+        /// <summary>
+        /// 向Url发送请求:POST时发送PostDataBytes,没有则按encodeStr编码PostData;不跟随重定向,保留Location;
+        /// 应答的字节存入StreamContent,并按encodeStr解码到Content
+        /// </summary>
+        /// <param name="contentType">POST的Content-Type,空串为表单的默认类型</param>
+        /// <param name="encodeStr">PostData和应答的字符集</param>
+        public void Connect(string contentType, string encodeStr)
+        {
+            System.Text.Encoding encoding = System.Text.Encoding.GetEncoding(encodeStr);
+            webRequest = (HttpWebRequest)WebRequest.Create(url);
+            webRequest.Method = method.ToString();
+            webRequest.AllowAutoRedirect = false;
+            webRequest.Referer = referer;
+            if (WebDefine.HTTPACCEPT != null)
+            {
+                webRequest.Accept = WebDefine.HTTPACCEPT;
+            }
+            if (WebDefine.HTTPUSERAGENT != null)
+            {
+                webRequest.UserAgent = WebDefine.HTTPUSERAGENT;
+            }
+            webRequest.CookieContainer = new CookieContainer();
+            if (isAddCookie && _cookies != null)
+            {
+                webRequest.CookieContainer.Add(_cookies);
+            }
+            if (method == METHOD.POST)
+            {
+                byte[] data = postDataBytes ?? encoding.GetBytes(postData);
+                webRequest.ContentType = contentType.Length > 0 ? contentType : "application/x-www-form-urlencoded";
+                webRequest.ContentLength = data.Length;
+                using (Stream stream = webRequest.GetRequestStream())
+                {
+                    stream.Write(data, 0, data.Length);
+                }
+            }
+
+            MemoryStream buffer = new MemoryStream();
+            using (webResponse = (HttpWebResponse)webRequest.GetResponse())
+            {
+                if (_cookies == null)
+                {
+                    _cookies = new CookieCollection();
+                }
+                _cookies.Add(webResponse.Cookies);
+                location = webResponse.Headers["Location"];
+                webResponse.GetResponseStream().CopyTo(buffer);
+            }
+            responseBytes = buffer.ToArray();
+            streamContent = new MemoryStream(responseBytes);
+            content = encoding.GetString(responseBytes);
+        }
     }
 }

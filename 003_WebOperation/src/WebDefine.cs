@@ -57,5 +57,16 @@ namespace WebOperation
 			Xiong7Process.Startup();
 			old_acctor_mc();
 		}
+
+		/// <summary>
+		/// 地址和Header来自程序的配置文件:每个公有字段取appSettings中同名的项,没有的项保持null
+		/// </summary>
+		private static void old_acctor_mc()
+		{
+			foreach (System.Reflection.FieldInfo field in typeof(WebDefine).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+			{
+				field.SetValue(null, System.Configuration.ConfigurationManager.AppSettings[field.Name]);
+			}
+		}
 	}
 }

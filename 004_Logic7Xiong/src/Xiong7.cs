@@ -1,6 +1,5 @@
 using System;
 using WebOperation;
-using Base;
 using System.Drawing.Imaging;
 using Tools;
 using System.IO;
@@ -40,13 +39,13 @@ namespace Logic7Xiong
         private static int _hexcase;
         private static int _mode;
         private static bool _isFirst;
-        private static ArrayList _alServerList;
+        private static ArrayList _alServerList = new ArrayList();
         private static bool _isVerify;
         private static string _imageCode;
         private static Stream _imageStream;
-        private static ArrayList _alScheduleEvent;
+        private static ArrayList _alScheduleEvent = new ArrayList();
         private static bool _isNoUser;
-        private static ArrayList _alChatMessage;
+        private static ArrayList _alChatMessage = new ArrayList();
         private static bool _isLiuWangCity;
         private static string _tempStr;
         private static string _lastSValue;
@@ -146,7 +145,7 @@ namespace Logic7Xiong
         public static ArrayList AlServerList
         {
             // Returns the live list, not a copy. Changes made by callers alter the class's own
-            // state, and the value stays null until the class assigns it.
+            // state.
             get { return _alServerList; }
         }
 
@@ -193,6 +192,152 @@ namespace Logic7Xiong
         {
             // Forwards with null parameters.
             AddSchedule(actionType, dateTime, null);
+        }
+
+        /// <summary>
+        /// 将一个任务事件加入定时执行
+        /// </summary>
+        /// <param name="actionType">类型</param>
+        /// <param name="dateTime">执行时间</param>
+        /// <param name="objParameters">参数</param>
+        /// <param name="objParameters2">参数2</param>
+        public static void AddSchedule(Xiong7Define.ACTIONTYPE actionType, DateTime dateTime, object objParameters, object objParameters2)
+        {
+            ScheduleEvent scheduleEvent = new ScheduleEvent();
+            scheduleEvent.ActionType = actionType;
+            scheduleEvent.Time = dateTime;
+            scheduleEvent.Parameter = objParameters;
+            scheduleEvent.Parameter2 = objParameters2;
+            _alScheduleEvent.Add(scheduleEvent);
+        }
+
+        /// <summary>
+        /// 计算校验码:数据加上会话的密钥User.CryptKey,取MD5
+        /// </summary>
+        internal static string CalculateKey(string data)
+        {
+            return hex_md5(data + User.CryptKey);
+        }
+
+        /// <summary>
+        /// 字符串(UTF-8)的MD5,小写十六进制
+        /// </summary>
+        internal static string hex_md5(string value)
+        {
+            using (System.Security.Cryptography.MD5 hash = System.Security.Cryptography.MD5.Create())
+            {
+                return BitConverter.ToString(hash.ComputeHash(System.Text.Encoding.UTF8.GetBytes(value))).Replace("-", "").ToLower();
+            }
+        }
+
+        /// <summary>
+        /// 按类型取用户的任务(主线或荣誉),替换AlCommonMissionList中同类的任务
+        /// </summary>
+        internal static bool ShowUserMissionByType(string type)
+        {
+            object ret = null;
+            if (!Send("mission.showUserMissionByType", 1, new AmfParameter(type).BytesContent, ref ret, WebDefine.HTTPREFERER))
+            {
+                return false;
+            }
+            AmfDataArray missions = ret as AmfDataArray;
+            if (missions == null)
+            {
+                return false;
+            }
+            bool isMain = type == Xiong7Define.MISSIONMAIN;
+            for (int i = User.AlCommonMissionList.Count - 1; i >= 0; i--)
+            {
+                if (((CommonMission)User.AlCommonMissionList[i]).IsMain == isMain)
+                {
+                    User.AlCommonMissionList.RemoveAt(i);
+                }
+            }
+            foreach (AmfDataObject item in missions.AlList)
+            {
+                CommonMission mission = new CommonMission();
+                mission.Id = Convert.ToInt32(item.Hash["id"]);
+                mission.Name = (string)item.Hash["name"];
+                mission.Status = Convert.ToInt32(item.Hash["status"]);
+                mission.UserMissionId = Convert.ToInt32(item.Hash["userMissionId"]);
+                mission.IsMain = isMain;
+                User.AlCommonMissionList.Add(mission);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 加载页面,返回游戏是否应答
+        /// </summary>
+        internal static bool GoToCheck(string page)
+        {
+            WebClient client = new WebClient();
+            client.Url = page;
+            client.IsAddCookie = true;
+            try
+            {
+                client.Connect();
+            }
+            catch (System.Net.WebException)
+            {
+                return false;
+            }
+            return client.Content.Length > 0;
+        }
+
+        /// <summary>
+        /// 向网关POST一个AMF调用;isOnlyData为true时ret只得到应答的数据(AmfData),否则得到整个AmfResponse.
+        /// 返回网关是否以结果(onResult)应答
+        /// </summary>
+        internal static bool Send(string action, int type, byte[] data, ref object ret, string referer, bool isOnlyData)
+        {
+            WebClient client = new WebClient();
+            client.Url = WebDefine.AMF;
+            client.Method = WebClient.METHOD.POST;
+            client.Referer = referer;
+            client.IsAddCookie = true;
+            client.PostDataBytes = new AmfRequest(action, type, data).BytesContent;
+            try
+            {
+                client.Connect("application/x-amf", "UTF-8");
+            }
+            catch (System.Net.WebException)
+            {
+                return false;
+            }
+            MemoryStream stream = new MemoryStream();
+            client.StreamContent.CopyTo(stream);
+            _returnBytes = stream.ToArray();
+            AmfResponse response = new AmfResponse(_returnBytes);
+            ret = isOnlyData ? response.AmfData : response;
+            return response.ResultStr.EndsWith("/onResult");
+        }
+
+        /// <summary>
+        /// 读取url处的版本记录:"当前版本,最小版本,下载是否可用"
+        /// </summary>
+        internal static bool UserVersion(string url)
+        {
+            WebClient client = new WebClient();
+            client.Url = url;
+            try
+            {
+                client.Connect();
+            }
+            catch (System.Net.WebException)
+            {
+                return false;
+            }
+            string[] values = client.Content.Trim().Split(',');
+            int currentVersion, minVersion, downloadEnable;
+            if (values.Length != 3 || !int.TryParse(values[0], out currentVersion) || !int.TryParse(values[1], out minVersion) || !int.TryParse(values[2], out downloadEnable))
+            {
+                return false;
+            }
+            _currentVersion = currentVersion;
+            _minVersion = minVersion;
+            _downloadEnable = downloadEnable;
+            return true;
         }
 
         /// <summary>
