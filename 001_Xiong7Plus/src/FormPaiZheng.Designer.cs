@@ -23,5 +23,79 @@ namespace Xiong7Plus
 		{
 			Close();
 		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			components = new Container();
+			labelInfo = new Label();
+			labelPz = new Label();
+			textBoxPz = new TextBox();
+			button1 = new Button();
+			labelYzpz = new Label();
+			textBoxYzpz = new TextBox();
+			button2 = new Button();
+			button3 = new Button();
+			buttonClose = new Button();
+			toolTip = new ToolTip(components);
+			SuspendLayout();
+
+			labelInfo.AutoSize = true;
+			labelInfo.Location = new System.Drawing.Point(12, 9);
+			labelInfo.Text = "选择排阵和云重排阵的文件，按“确定”保存。";
+
+			labelPz.AutoSize = true;
+			labelPz.Location = new System.Drawing.Point(12, 38);
+			labelPz.Text = "排阵：";
+			textBoxPz.Location = new System.Drawing.Point(90, 35);
+			textBoxPz.Size = new System.Drawing.Size(250, 21);
+			button1.Location = new System.Drawing.Point(346, 34);
+			button1.Size = new System.Drawing.Size(32, 23);
+			button1.Text = "...";
+			button1.Click += new EventHandler(button1_Click);
+			toolTip.SetToolTip(button1, "选择排阵文件");
+
+			labelYzpz.AutoSize = true;
+			labelYzpz.Location = new System.Drawing.Point(12, 67);
+			labelYzpz.Text = "云重排阵：";
+			textBoxYzpz.Location = new System.Drawing.Point(90, 64);
+			textBoxYzpz.Size = new System.Drawing.Size(250, 21);
+			button2.Location = new System.Drawing.Point(346, 63);
+			button2.Size = new System.Drawing.Size(32, 23);
+			button2.Text = "...";
+			button2.Click += new EventHandler(button2_Click);
+			toolTip.SetToolTip(button2, "选择云重排阵文件");
+
+			button3.Location = new System.Drawing.Point(222, 100);
+			button3.Size = new System.Drawing.Size(75, 23);
+			button3.Text = "确定";
+			button3.Click += new EventHandler(button3_Click);
+			toolTip.SetToolTip(button3, "保存两个文件路径并关闭");
+			buttonClose.Location = new System.Drawing.Point(303, 100);
+			buttonClose.Size = new System.Drawing.Size(75, 23);
+			buttonClose.Text = "关闭";
+			buttonClose.Click += new EventHandler(buttonClose_Click);
+			toolTip.SetToolTip(buttonClose, "不保存，关闭");
+
+			AcceptButton = button3;
+			CancelButton = buttonClose;
+			ClientSize = new System.Drawing.Size(390, 135);
+			Controls.AddRange(new Control[] { labelInfo, labelPz, textBoxPz, button1, labelYzpz, textBoxYzpz, button2, button3, buttonClose });
+			FormBorderStyle = FormBorderStyle.FixedDialog;
+			MaximizeBox = false;
+			MinimizeBox = false;
+			StartPosition = FormStartPosition.CenterScreen;
+			Text = "排阵文件";
+			ResumeLayout(false);
+			PerformLayout();
+		}
 	}
 }

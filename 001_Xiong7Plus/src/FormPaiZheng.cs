@@ -8,6 +8,62 @@ namespace Xiong7Plus
 {
 	public partial class FormPaiZheng : Form
 	{
+		public FormPaiZheng()
+		{
+			InitializeComponent();
+			textBoxPz.Text = _pzFileName;
+			textBoxYzpz.Text = _yzpzFileName;
+		}
+
+		private void button1_Click(object sender, System.EventArgs e)
+		{
+			ChooseFile(textBoxPz);
+		}
+
+		private void button2_Click(object sender, System.EventArgs e)
+		{
+			ChooseFile(textBoxYzpz);
+		}
+
+		/// <summary>
+		/// Saves each path that changed and sets its flag; an unchanged path leaves its flag as it
+		/// was.
+		/// </summary>
+		private void button3_Click(object sender, System.EventArgs e)
+		{
+			if (Store(textBoxPz, ref _pzFileName))
+			{
+				_isPzChange = true;
+			}
+			if (Store(textBoxYzpz, ref _yzpzFileName))
+			{
+				_isYzpzChange = true;
+			}
+			Close();
+		}
+
+		private void ChooseFile(TextBox textBox)
+		{
+			using (OpenFileDialog dialog = new OpenFileDialog())
+			{
+				dialog.FileName = textBox.Text;
+				if (dialog.ShowDialog(this) == DialogResult.OK)
+				{
+					textBox.Text = dialog.FileName;
+				}
+			}
+		}
+
+		private static bool Store(TextBox textBox, ref string fileName)
+		{
+			if (textBox.Text == (fileName ?? ""))
+			{
+				return false;
+			}
+			fileName = textBox.Text;
+			return true;
+		}
+
 		public static string PzFileName
 		{
 			get
