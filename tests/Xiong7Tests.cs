@@ -102,3 +102,17 @@ public class Xiong7Tests : IClassFixture<GameServerFixture>
 		Assert.Equal("Server.ResourceUnavailable", ((AmfDataObject)answer.AmfData).Hash["faultCode"]);
 	}
 }
+
+public class RecordTests
+{
+	[Fact]
+	public void Records_KeepWhatCallersStore()
+	{
+		HuiWuTargetUser target = new HuiWuTargetUser { UserFightResult = 1 };
+		Assert.Equal(1, target.UserFightResult);
+
+		MiYouFriend friend = new MiYouFriend();
+		friend.AlReward.Add("reward");
+		Assert.Equal("reward", Assert.Single(friend.AlReward));
+	}
+}

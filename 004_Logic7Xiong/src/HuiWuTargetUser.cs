@@ -76,11 +76,12 @@ namespace Logic7Xiong
             set { _userIsFight = value; }
         }
         /// <summary>
-        /// Get-only auto-property, so it can be assigned only in a constructor of this class.
+        /// The result of the fight against this user.
         /// </summary>
         public int UserFightResult
         {
             get;
+            set;
         }
         static HuiWuTargetUser()
         {
