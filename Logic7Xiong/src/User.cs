@@ -4325,7 +4325,7 @@ namespace Logic7Xiong
         }
 
         #endregion
-        #region 魔改区
+        #region 静态初始化
 
         /// <summary>
         /// Static constructor. The CLR runs it once per application domain, just before the first
@@ -4339,21 +4339,21 @@ namespace Logic7Xiong
         /// </summary>
         static User()
         {
-            // Runs before old_acctor_mc, so whatever it sets up is already in place when that call
-            // starts. Both calls run inside the type initializer. If either one reads a User
+            // Runs before InitializeLists, so whatever it sets up is already in place when that
+            // call starts. Both calls run inside the type initializer. If either one reads a User
             // member on the same thread, that read does not wait: it sees the fields as they stand
             // at that moment, still at their defaults (0, false, null) unless already assigned.
             Xiong7Process.Startup();
             // Runs after Startup has returned. An exception thrown here also surfaces as the
             // TypeInitializationException described above, even though Startup has already
             // completed.
-            old_acctor_mc();
+            InitializeLists();
         }
 
         /// <summary>
         /// 静态初始化的其余部分:创建各列表
         /// </summary>
-        private static void old_acctor_mc()
+        private static void InitializeLists()
         {
             _alBabelWujiangIdList = new ArrayList();
             _alBiRoomList = new ArrayList();

@@ -5,18 +5,18 @@ namespace Logic7Xiong
         /// <summary>
         /// Field initializers run before this body, so both calls can already read the constants.
         /// The first access to any member of the class runs it once, and Startup always precedes
-        /// old_acctor_mc.
+        /// Initialize.
         /// </summary>
         static Xiong7Define()
         {
             Xiong7Process.Startup();
-            old_acctor_mc();
+            Initialize();
         }
 
         /// <summary>
         /// 静态初始化的其余部分:各常量都由初始化器给出,这里没有剩下的
         /// </summary>
-        private static void old_acctor_mc()
+        private static void Initialize()
         {
         }
         #region 规则

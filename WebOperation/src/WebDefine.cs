@@ -52,16 +52,16 @@ namespace WebOperation
 		/// </summary>
 		static WebDefine()
 		{
-			// This call must stay ahead of old_acctor_mc so the startup step finishes before that
+			// This call must stay ahead of LoadSettings so the startup step finishes before that
 			// runs.
 			Xiong7Process.Startup();
-			old_acctor_mc();
+			LoadSettings();
 		}
 
 		/// <summary>
 		/// 地址和Header来自程序的配置文件:每个公有字段取appSettings中同名的项,没有的项保持null
 		/// </summary>
-		private static void old_acctor_mc()
+		private static void LoadSettings()
 		{
 			foreach (System.Reflection.FieldInfo field in typeof(WebDefine).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
 			{
