@@ -27,12 +27,12 @@ namespace Tools{
 
 		private object _AmfData;
 
-		//多值数据值存储
-		private ArrayList _alHash;
-		//数组数据的值存储
-		private ArrayList _alArray;
-		//引用的索引
-		private ArrayList _alIndex;
+		//对象引用表:对象、数组及其他按引用传的值
+		private ArrayList _alObjectRefs;
+		//特征(traits)引用表
+		private ArrayList _alTraitsRefs;
+		//字符串引用表
+		private ArrayList _alStringRefs;
 		//单值数据值存储
 		private double _dblStandalone;
 
@@ -56,9 +56,9 @@ namespace Tools{
 		/// <param name="bytes">响应的全部字节</param>
 		public AmfResponse(byte[] bytes)
 		{
-			_alIndex = new ArrayList();
-			_alHash = new ArrayList();
-			_alArray = new ArrayList();
+			_alStringRefs = new ArrayList();
+			_alObjectRefs = new ArrayList();
+			_alTraitsRefs = new ArrayList();
 			int pos = 0;
 			_Version = (AmfDefine.AmfVersion)ReadNumber(bytes, ref pos, 2);
 			_HeaderCount = (ushort)ReadNumber(bytes, ref pos, 2);
@@ -148,7 +148,7 @@ namespace Tools{
 			int u29 = ReadU29(bytes, ref pos);
 			if ((u29 & 1) == 0)
 			{
-				return _alHash[u29 >> 1];
+				return _alObjectRefs[u29 >> 1];
 			}
 			switch (type)
 			{
@@ -158,7 +158,7 @@ namespace Tools{
 					return ReadObject(bytes, ref pos, u29);
 				case AmfDefine.AmfType.Date:
 					DateTime date = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddMilliseconds(ReadDouble(bytes, ref pos));
-					_alHash.Add(date);
+					_alObjectRefs.Add(date);
 					return date;
 				case AmfDefine.AmfType.XmlDoc:
 				case AmfDefine.AmfType.Xml:
@@ -176,7 +176,7 @@ namespace Tools{
 						value = Common.Byte2string(bytes, pos, length);
 					}
 					pos += length;
-					_alHash.Add(value);
+					_alObjectRefs.Add(value);
 					return value;
 			}
 			throw new NotSupportedException("AMF3 marker " + type);
@@ -185,8 +185,8 @@ namespace Tools{
 		private AmfDataArray ReadArray(byte[] bytes, ref int pos, int count)
 		{
 			AmfDataArray array = new AmfDataArray();
-			array.RefIndex = _alHash.Count;
-			_alHash.Add(array);
+			array.RefIndex = _alObjectRefs.Count;
+			_alObjectRefs.Add(array);
 			//关联部分(名-值对,以空串结束)在AmfDataArray中没有位置,读过即舍弃
 			while (ReadString(bytes, ref pos).Length > 0)
 			{
@@ -204,7 +204,7 @@ namespace Tools{
 			Traits traits;
 			if ((u29 & 2) == 0)
 			{
-				traits = (Traits)_alArray[u29 >> 2];
+				traits = (Traits)_alTraitsRefs[u29 >> 2];
 			}
 			else
 			{
@@ -220,11 +220,11 @@ namespace Tools{
 				{
 					traits.Names.Add(ReadString(bytes, ref pos));
 				}
-				_alArray.Add(traits);
+				_alTraitsRefs.Add(traits);
 			}
 			AmfDataObject obj = new AmfDataObject();
-			obj.RefIndex = _alHash.Count;
-			_alHash.Add(obj);
+			obj.RefIndex = _alObjectRefs.Count;
+			_alObjectRefs.Add(obj);
 			obj.AlName = new ArrayList();
 			obj.AlValue = new ArrayList();
 			foreach (string name in traits.Names)
@@ -252,13 +252,13 @@ namespace Tools{
 			int u29 = ReadU29(bytes, ref pos);
 			if ((u29 & 1) == 0)
 			{
-				return (string)_alIndex[u29 >> 1];
+				return (string)_alStringRefs[u29 >> 1];
 			}
 			string value = Common.Byte2string(bytes, pos, u29 >> 1);
 			pos += u29 >> 1;
 			if (value.Length > 0)
 			{
-				_alIndex.Add(value);
+				_alStringRefs.Add(value);
 			}
 			return value;
 		}
