@@ -289,14 +289,14 @@ namespace Logic7Xiong
         /// 向网关POST一个AMF调用;isOnlyData为true时ret只得到应答的数据(AmfData),否则得到整个AmfResponse.
         /// 返回网关是否以结果(onResult)应答
         /// </summary>
-        internal static bool Send(string action, int type, byte[] data, ref object ret, string referer, bool isOnlyData)
+        internal static bool Send(string action, int paramCount, byte[] data, ref object ret, string referer, bool isOnlyData)
         {
             WebClient client = new WebClient();
             client.Url = WebDefine.AMF;
             client.Method = WebClient.METHOD.POST;
             client.Referer = referer;
             client.IsAddCookie = true;
-            client.PostDataBytes = new AmfRequest(action, type, data).BytesContent;
+            client.PostDataBytes = new AmfRequest(action, paramCount, data).BytesContent;
             try
             {
                 client.Connect("application/x-amf", "UTF-8");
@@ -346,7 +346,7 @@ namespace Logic7Xiong
         /// <param name="data">由服务器POST过来的数据</param>
         public static string GetKey(string data)
         {
-            // A pure pass-through to CalculateKey, kept public while the worker stays private.
+            // A pure pass-through to CalculateKey, kept public while the worker stays internal.
             return CalculateKey(data);
         }
 
@@ -370,10 +370,10 @@ namespace Logic7Xiong
         /// <summary>
         /// POST数据,只返回最终的数据
         /// </summary>
-        private static bool Send(string action, int type, byte[] data, ref object ret, string referer)
+        private static bool Send(string action, int paramCount, byte[] data, ref object ret, string referer)
         {
             // Passes true as the last argument of the full overload.
-            return Send(action, type, data, ref ret, referer, true);
+            return Send(action, paramCount, data, ref ret, referer, true);
         }
 
         /// <summary>
