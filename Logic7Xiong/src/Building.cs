@@ -109,19 +109,19 @@ namespace Logic7Xiong
         /// Both lists have getters only. Elements are object and need casting, and callers can
         /// change the contents through the reference.
         /// </summary>
-        private System.Collections.ArrayList _AlConsumeLimit = new System.Collections.ArrayList();
+        private ArrayList _AlConsumeLimit = new ArrayList();
         /// <summary>
         /// 消费限制
         /// </summary>
-        public System.Collections.ArrayList AlConsumeLimit
+        public ArrayList AlConsumeLimit
         {
             get { return _AlConsumeLimit; }
         }
-        private System.Collections.ArrayList _AlBuildLimit = new System.Collections.ArrayList();
+        private ArrayList _AlBuildLimit = new ArrayList();
         /// <summary>
         /// 建筑限制
         /// </summary>
-        public System.Collections.ArrayList AlBuildLimit
+        public ArrayList AlBuildLimit
         {
             get { return _AlBuildLimit; }
         }

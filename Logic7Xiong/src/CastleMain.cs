@@ -49,8 +49,8 @@ namespace Logic7Xiong
         /// </summary>
         public static long RangeCurrent
         {
-            get { return Logic7Xiong.CastleMain._rangeCurrent; }
-            set { Logic7Xiong.CastleMain._rangeCurrent = value; }
+            get { return _rangeCurrent; }
+            set { _rangeCurrent = value; }
         }
         private static int _posX;
         /// <summary>
@@ -58,8 +58,8 @@ namespace Logic7Xiong
         /// </summary>
         public static int PosX
         {
-            get { return Logic7Xiong.CastleMain._posX; }
-            set { Logic7Xiong.CastleMain._posX = value; }
+            get { return _posX; }
+            set { _posX = value; }
         }
         private static int _posY;
         /// <summary>
@@ -67,8 +67,8 @@ namespace Logic7Xiong
         /// </summary>
         public static int PosY
         {
-            get { return Logic7Xiong.CastleMain._posY; }
-            set { Logic7Xiong.CastleMain._posY = value; }
+            get { return _posY; }
+            set { _posY = value; }
         }
         private static long _bankLimit;
         /// <summary>
@@ -76,8 +76,8 @@ namespace Logic7Xiong
         /// </summary>
         public static long BankLimit
         {
-            get { return Logic7Xiong.CastleMain._bankLimit; }
-            set { Logic7Xiong.CastleMain._bankLimit = value; }
+            get { return _bankLimit; }
+            set { _bankLimit = value; }
         }
         private static long _wareLimit;
         /// <summary>
@@ -85,8 +85,8 @@ namespace Logic7Xiong
         /// </summary>
         public static long WareLimit
         {
-            get { return Logic7Xiong.CastleMain._wareLimit; }
-            set { Logic7Xiong.CastleMain._wareLimit = value; }
+            get { return _wareLimit; }
+            set { _wareLimit = value; }
         }
         /// <summary>
         /// Resource amounts are long and stored as given. No setter clamps them to WareLimit or
@@ -98,8 +98,8 @@ namespace Logic7Xiong
         /// </summary>
         public static long Bronze
         {
-            get { return Logic7Xiong.CastleMain._bronze; }
-            set { Logic7Xiong.CastleMain._bronze = value; }
+            get { return _bronze; }
+            set { _bronze = value; }
         }
         private static long _food;
         /// <summary>
@@ -107,8 +107,8 @@ namespace Logic7Xiong
         /// </summary>
         public static long Food
         {
-            get { return Logic7Xiong.CastleMain._food; }
-            set { Logic7Xiong.CastleMain._food = value; }
+            get { return _food; }
+            set { _food = value; }
         }
         private static long _wood;
         /// <summary>
@@ -116,8 +116,8 @@ namespace Logic7Xiong
         /// </summary>
         public static long Wood
         {
-            get { return Logic7Xiong.CastleMain._wood; }
-            set { Logic7Xiong.CastleMain._wood = value; }
+            get { return _wood; }
+            set { _wood = value; }
         }
         private static long _money;
         /// <summary>
@@ -125,8 +125,8 @@ namespace Logic7Xiong
         /// </summary>
         public static long Money
         {
-            get { return Logic7Xiong.CastleMain._money; }
-            set { Logic7Xiong.CastleMain._money = value; }
+            get { return _money; }
+            set { _money = value; }
         }
         private static long _stone;
         /// <summary>
@@ -134,8 +134,8 @@ namespace Logic7Xiong
         /// </summary>
         public static long Stone
         {
-            get { return Logic7Xiong.CastleMain._stone; }
-            set { Logic7Xiong.CastleMain._stone = value; }
+            get { return _stone; }
+            set { _stone = value; }
         }
         private static string _type;
         /// <summary>
@@ -143,8 +143,8 @@ namespace Logic7Xiong
         /// </summary>
         public static string Type
         {
-            get { return Logic7Xiong.CastleMain._type; }
-            set { Logic7Xiong.CastleMain._type = value; }
+            get { return _type; }
+            set { _type = value; }
         }
         private static int _status;
         /// <summary>
@@ -152,8 +152,8 @@ namespace Logic7Xiong
         /// </summary>
         public static int Status
         {
-            get { return Logic7Xiong.CastleMain._status; }
-            set { Logic7Xiong.CastleMain._status = value; }
+            get { return _status; }
+            set { _status = value; }
         }
         private static int _rangeLevel;
         /// <summary>
@@ -161,8 +161,8 @@ namespace Logic7Xiong
         /// </summary>
         public static int RangeLevel
         {
-            get { return Logic7Xiong.CastleMain._rangeLevel; }
-            set { Logic7Xiong.CastleMain._rangeLevel = value; }
+            get { return _rangeLevel; }
+            set { _rangeLevel = value; }
         }
         private static int _level;
         /// <summary>
@@ -170,8 +170,8 @@ namespace Logic7Xiong
         /// </summary>
         public static int Level
         {
-            get { return Logic7Xiong.CastleMain._level; }
-            set { Logic7Xiong.CastleMain._level = value; }
+            get { return _level; }
+            set { _level = value; }
         }
         private static long _popLab;
         /// <summary>
@@ -179,8 +179,8 @@ namespace Logic7Xiong
         /// </summary>
         public static long PopLab
         {
-            get { return Logic7Xiong.CastleMain._popLab; }
-            set { Logic7Xiong.CastleMain._popLab = value; }
+            get { return _popLab; }
+            set { _popLab = value; }
         }
         /// <summary>
         /// PopIdle, PopCurrent and PopLimit are set independently. None of them is derived from the
@@ -192,8 +192,8 @@ namespace Logic7Xiong
         /// </summary>
         public static long PopIdle
         {
-            get { return Logic7Xiong.CastleMain._popIdle; }
-            set { Logic7Xiong.CastleMain._popIdle = value; }
+            get { return _popIdle; }
+            set { _popIdle = value; }
         }
         private static long _popCurrent;
         /// <summary>
@@ -201,8 +201,8 @@ namespace Logic7Xiong
         /// </summary>
         public static long PopCurrent
         {
-            get { return Logic7Xiong.CastleMain._popCurrent; }
-            set { Logic7Xiong.CastleMain._popCurrent = value; }
+            get { return _popCurrent; }
+            set { _popCurrent = value; }
         }
         private static long _popLimit;
         /// <summary>
@@ -210,8 +210,8 @@ namespace Logic7Xiong
         /// </summary>
         public static long PopLimit
         {
-            get { return Logic7Xiong.CastleMain._popLimit; }
-            set { Logic7Xiong.CastleMain._popLimit = value; }
+            get { return _popLimit; }
+            set { _popLimit = value; }
         }
         private static long _moneyAddSpeed;
         /// <summary>
@@ -219,8 +219,8 @@ namespace Logic7Xiong
         /// </summary>
         public static long MoneyAddSpeed
         {
-            get { return Logic7Xiong.CastleMain._moneyAddSpeed; }
-            set { Logic7Xiong.CastleMain._moneyAddSpeed = value; }
+            get { return _moneyAddSpeed; }
+            set { _moneyAddSpeed = value; }
         }
         private static long _rangeLimit;
         /// <summary>
@@ -228,8 +228,8 @@ namespace Logic7Xiong
         /// </summary>
         public static long RangeLimit
         {
-            get { return Logic7Xiong.CastleMain._rangeLimit; }
-            set { Logic7Xiong.CastleMain._rangeLimit = value; }
+            get { return _rangeLimit; }
+            set { _rangeLimit = value; }
         }
         private static long _rangeLow;
         /// <summary>
@@ -237,8 +237,8 @@ namespace Logic7Xiong
         /// </summary>
         public static long RangeLow
         {
-            get { return Logic7Xiong.CastleMain._rangeLow; }
-            set { Logic7Xiong.CastleMain._rangeLow = value; }
+            get { return _rangeLow; }
+            set { _rangeLow = value; }
         }
         private static int _shili;
         /// <summary>
@@ -246,8 +246,8 @@ namespace Logic7Xiong
         /// </summary>
         public static int Shili
         {
-            get { return Logic7Xiong.CastleMain._shili; }
-            set { Logic7Xiong.CastleMain._shili = value; }
+            get { return _shili; }
+            set { _shili = value; }
         }
         private static int _shiliLimit;
         /// <summary>
@@ -255,7 +255,7 @@ namespace Logic7Xiong
         /// </summary>
         public static int ShiliLimit
         {
-            get { return Logic7Xiong.CastleMain._shiliLimit; }
+            get { return _shiliLimit; }
             set { _shiliLimit = value; }
         }
         #region 建筑队列
@@ -271,32 +271,32 @@ namespace Logic7Xiong
         /// </summary>
         public static long PreArmyNum
         {
-            get { return Logic7Xiong.CastleMain._preArmyNum; }
-            set { Logic7Xiong.CastleMain._preArmyNum = value; }
+            get { return _preArmyNum; }
+            set { _preArmyNum = value; }
         }
         /// <summary>
         /// The three lists have getters only. Callers cannot replace them, but they can add to or
         /// clear them through the returned reference. Elements are object and need casting.
         /// </summary>
-        private static System.Collections.ArrayList _alBuildings;
+        private static ArrayList _alBuildings;
         /// <summary>
         /// 建筑队列
         /// </summary>
-        public static System.Collections.ArrayList AlBuildings
+        public static ArrayList AlBuildings
         {
-            get { return Logic7Xiong.CastleMain._alBuildings; }
+            get { return _alBuildings; }
         }
         #endregion
         #endregion
 
         #region 主城列表
-        private static System.Collections.ArrayList _alCastles;
+        private static ArrayList _alCastles;
         /// <summary>
         /// 主城列表
         /// </summary>
-        public static System.Collections.ArrayList AlCastles
+        public static ArrayList AlCastles
         {
-            get { return Logic7Xiong.CastleMain._alCastles; }
+            get { return _alCastles; }
         }
         #endregion
 

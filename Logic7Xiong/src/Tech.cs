@@ -80,19 +80,19 @@ namespace Logic7Xiong
         /// their contents through the returned reference. Elements come back as object and must be
         /// cast by the reader.
         /// </summary>
-        private System.Collections.ArrayList _alConsumeLimit = new System.Collections.ArrayList();
+        private ArrayList _alConsumeLimit = new ArrayList();
         /// <summary>
         /// 消费限制列表
         /// </summary>
-        public System.Collections.ArrayList AlConsumeLimit
+        public ArrayList AlConsumeLimit
         {
             get { return _alConsumeLimit; }
         }
-        private System.Collections.ArrayList _alBuildLimit = new System.Collections.ArrayList();
+        private ArrayList _alBuildLimit = new ArrayList();
         /// <summary>
         /// 建筑限制列表
         /// </summary>
-        public System.Collections.ArrayList AlBuildLimit
+        public ArrayList AlBuildLimit
         {
             get { return _alBuildLimit; }
         }

@@ -167,7 +167,7 @@ namespace Tools
 		/// <summary>
 		/// 出击的武将编号
 		/// </summary>
-		public System.Collections.ArrayList AlAtkHeroIdList
+		public ArrayList AlAtkHeroIdList
 		{
 			// Getter only; the list reference comes from inside this class.
 			get

@@ -15,7 +15,7 @@ namespace Tools
 		/// <summary>
 		/// 武将队列
 		/// </summary>
-		public System.Collections.ArrayList AlHeroIdList
+		public ArrayList AlHeroIdList
 		{
 			// Getter only, so the list reference is set inside this class; PracticeStopConfig and
 			// HeroPracticeConfig inherit it without access to the field.
