@@ -26,7 +26,7 @@ public class FormPaiZhengTests
 		FormPaiZheng.IsYzpzChange = false;
 		Control<TextBox>(form, "textBoxPz").Text = "pz-a.txt";
 		Control<TextBox>(form, "textBoxYzpz").Text = "yzpz-a.txt";
-		Control<Button>(form, "button3").PerformClick();
+		Control<Button>(form, "buttonOk").PerformClick();
 
 		Assert.True(form.IsDisposed);
 		Assert.Equal("pz-a.txt", FormPaiZheng.PzFileName);
@@ -38,7 +38,7 @@ public class FormPaiZhengTests
 		form = Open();
 		Assert.Equal("pz-a.txt", Control<TextBox>(form, "textBoxPz").Text);
 		FormPaiZheng.IsPzChange = false;
-		Control<Button>(form, "button3").PerformClick();
+		Control<Button>(form, "buttonOk").PerformClick();
 		Assert.False(FormPaiZheng.IsPzChange);
 		Assert.True(FormPaiZheng.IsYzpzChange);
 	}

@@ -15,12 +15,12 @@ namespace Xiong7Plus
 			textBoxYzpz.Text = _yzpzFileName;
 		}
 
-		private void button1_Click(object sender, System.EventArgs e)
+		private void buttonPz_Click(object sender, System.EventArgs e)
 		{
 			ChooseFile(textBoxPz);
 		}
 
-		private void button2_Click(object sender, System.EventArgs e)
+		private void buttonYzpz_Click(object sender, System.EventArgs e)
 		{
 			ChooseFile(textBoxYzpz);
 		}
@@ -29,7 +29,7 @@ namespace Xiong7Plus
 		/// Saves each path that changed and sets its flag; an unchanged path leaves its flag as it
 		/// was.
 		/// </summary>
-		private void button3_Click(object sender, System.EventArgs e)
+		private void buttonOk_Click(object sender, System.EventArgs e)
 		{
 			if (Store(textBoxPz, ref _pzFileName))
 			{
