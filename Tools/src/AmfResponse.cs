@@ -105,10 +105,8 @@ namespace Tools{
 			byte marker = bytes[pos++];
 			if (marker == 0x11)
 			{
-				int type = bytes[pos];
-				object value = ReadAmf3(bytes, ref pos);
-				_Target = type;
-				return value;
+				_Target = bytes[pos];
+				return ReadAmf3(bytes, ref pos);
 			}
 			if (marker == 0x0a)
 			{
