@@ -9,46 +9,46 @@ namespace Tools
 		/// Only this overload defaults to UTF-8; the other overloads without a charset decode as
 		/// gb2312.
 		/// </summary>
-		public static string Byte2string(byte[] byteUTF8,int nIndex,int nLength)
+		public static string Byte2string(byte[] byteBuffer,int nIndex,int nLength)
 		{
-			return Byte2string(byteUTF8,"UTF-8",nIndex,nLength);
+			return Byte2string(byteBuffer,"UTF-8",nIndex,nLength);
 		}
 
 		/// <summary>
 		/// 按字符集解码数组中从nIndex开始的nLength个字节
 		/// </summary>
-		public static string Byte2string(byte[] byteUTF8,string strCharset,int nIndex,int nLength)
+		public static string Byte2string(byte[] byteBuffer,string strCharset,int nIndex,int nLength)
 		{
-			return System.Text.Encoding.GetEncoding(strCharset).GetString(byteUTF8,nIndex,nLength);
+			return System.Text.Encoding.GetEncoding(strCharset).GetString(byteBuffer,nIndex,nLength);
 		}
 
-		public static string Byte2string(byte[] byteUTF8,string strCharset,int nIndex)
+		public static string Byte2string(byte[] byteBuffer,string strCharset,int nIndex)
 		{
 			// Decodes from nIndex to the end: for a 10-byte array and nIndex 2 the length is 8. A
 			// null array throws here, before the call.
-			return Byte2string(byteUTF8,strCharset,nIndex,byteUTF8.Length-nIndex);
+			return Byte2string(byteBuffer,strCharset,nIndex,byteBuffer.Length-nIndex);
 		}
 /// <summary>
 /// 转换数据
 /// </summary>
-		public static string Byte2string(byte[] byteUTF8,int nIndex)
+		public static string Byte2string(byte[] byteBuffer,int nIndex)
 		{
-            return Byte2string(byteUTF8, "gb2312", nIndex);
+            return Byte2string(byteBuffer, "gb2312", nIndex);
 		}
 		
         /// <summary>
         /// 获得部分数组
         /// </summary>
-		public static string Byte2string(byte[] byteUTF8,string strCharset)
+		public static string Byte2string(byte[] byteBuffer,string strCharset)
 		{
-			return Byte2string(byteUTF8,strCharset,0);
+			return Byte2string(byteBuffer,strCharset,0);
 		}
         /// <summary>
         /// 获得部分数组
         /// </summary>
-		public static string Byte2string(byte[] byteUTF8)
+		public static string Byte2string(byte[] byteBuffer)
 		{
-			return Byte2string(byteUTF8,"gb2312");
+			return Byte2string(byteBuffer,"gb2312");
 		}
         /// <summary>
         /// 服务器端的数据还原
